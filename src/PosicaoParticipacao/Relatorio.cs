@@ -1,0 +1,11 @@
+namespace Entities.PosicaoParticipacao
+{
+    /// <summary>
+    /// Report option, with a string id.
+    /// </summary>
+    public class Relatorio
+    {
+        public string idRelatorio { get; set; }
+        public string descricaoRelatorio { get; set; }
+    }
+}
