@@ -23,6 +23,20 @@ namespace Entities.Associe
     }
 
     /// <summary>
+    /// The order of a membership request.
+    /// </summary>
+    public class Pedido
+    {
+    }
+
+    /// <summary>
+    /// A person responsible for a membership request.
+    /// </summary>
+    public class Responsavel
+    {
+    }
+
+    /// <summary>
     /// Pricing inputs: hourly rates plus range and contribution tables.
     /// </summary>
     public class AssocieValor
