@@ -24,8 +24,7 @@ namespace Entities._Shared
                 foreach (var item in value)
                 {
                     // For example, {5, null, 3} becomes {5, 0, 3}.
-                    var value2 = item.HasValue ? item.Value : 0;
-                    list.Add(value2);
+                    list.Add(item ?? 0);
                 }
 
                 this.DataList = list;
