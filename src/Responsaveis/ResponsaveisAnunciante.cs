@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using _Users = Entities._Shared.User;
+using Entities._Shared;
 
 namespace Entities.Responsaveis
 {
@@ -14,9 +14,6 @@ namespace Entities.Responsaveis
         public int IdEmpresa { get; set; }
         public int IdPerfil { get; set; }
 
-        /// <summary>
-        /// _Users is an alias for Entities._Shared.User.
-        /// </summary>
-        public List<_Users> Users { get; set; }
+        public List<User> Users { get; set; }
     }
 }
