@@ -5,16 +5,12 @@ namespace Entities._Shared
     /// </summary>
     public class Profile
     {
-        /// <summary>
-        /// Parameter names start with capitals, so this keyword-free assignment sets the lower-case
-        /// properties, not the parameters.
-        /// </summary>
-        public Profile(int idProfile, string System, int IdSystem, string Description)
+        public Profile(int idProfile, string system, int idSystem, string description)
         {
             this.IdProfile = idProfile;
-            this.description = Description;
-            this.idSystem = IdSystem;
-            this.system = System;
+            this.description = description;
+            this.idSystem = idSystem;
+            this.system = system;
         }
 
         public int IdProfile { get; set; }
