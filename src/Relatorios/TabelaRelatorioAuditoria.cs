@@ -9,8 +9,7 @@ namespace Entities.Relatorios
     {
         /// <summary>
         /// One row of the audit report table. Each flag marks whether that kind of audit report
-        /// exists for the period. This type lives in Entities.Relatorios, not in a namespace
-        /// matching its folder.
+        /// exists for the period.
         /// </summary>
         public DateTime periodo { get; set; }
         public bool Jornal { get; set; }
